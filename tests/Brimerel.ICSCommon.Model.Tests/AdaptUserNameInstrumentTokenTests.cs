@@ -1,0 +1,22 @@
+using Brimerel.ICSCommon.Model.Security;
+using Xunit;
+
+namespace Brimerel.ICSCommon.Model.Tests
+{
+    public class AdaptUserNameInstrumentTokenTests
+    {
+        [Fact]
+        public void FormatForHeaderJoinsThePartsInOrderAndANullPartIsEmpty()
+        {
+            var token = new AdaptUserNameInstrumentToken
+            {
+                UserPrincipalId = "p1",
+                MasterToken = null,
+                Username = "u1",
+                DeviceId = "d1"
+            };
+
+            Assert.Equal("d1,u1,,p1", token.FormatForHeader());
+        }
+    }
+}
