@@ -4,11 +4,11 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace Brimerel.ICSCommon.Model.Signatures
 {
-    [DbPrimaryKey]
+    [SerializedToDb]
     public class SignatureItemType
     {
         /// <summary>
-        /// Both class and key carry DbPrimaryKey; only the property names the key column.
+        /// The key column, marked by DbPrimaryKey.
         /// </summary>
         [DbPrimaryKey]
         public int SignatureItemTypeId { get; set; }

@@ -26,9 +26,11 @@ namespace Brimerel.ICSCommon.Model.Tests
             Assert.Contains(typeof(SigPacket), stored);
             Assert.Contains(typeof(ServiceRequestModel), stored);
             Assert.Contains(typeof(EventCategory), stored);
+            Assert.Contains(typeof(SignatureItemType), stored);
             Assert.DoesNotContain(typeof(SignaturePacket), stored);
             Assert.Equal("SignaturePacketId", KeyOf(typeof(SigPacket)));
             Assert.Equal("ServiceRequestId", KeyOf(typeof(ServiceRequestModel)));
+            Assert.Equal("SignatureItemTypeId", KeyOf(typeof(SignatureItemType)));
             Assert.True(typeof(InstIconUserRole).IsDefined(typeof(DefinedByThirdPartyAttribute)));
             Assert.True(typeof(RealTimeChroState).IsDefined(typeof(ConsumedByThirdPartyAttribute)));
         }
