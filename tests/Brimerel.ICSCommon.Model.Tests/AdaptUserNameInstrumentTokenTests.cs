@@ -3,6 +3,9 @@ using Xunit;
 
 namespace Brimerel.ICSCommon.Model.Tests
 {
+    /// <summary>
+    /// The header value that a caller sends with the instrument token.
+    /// </summary>
     public class AdaptUserNameInstrumentTokenTests
     {
         [Fact]
